@@ -60,7 +60,7 @@ namespace TelneTo.LabCenter.WinApp.Starter.Stubs {
             Func<string, string> argument = name => (string)request.Element(Tempuri + name);
             XElement answer;
             try {
-                if (request.Element(Tempuri + "SecureKey") != null && argument("SecureKey") != this.secureKey) {
+                if ((operation == "GetFileList" || operation == "DownloadFile") && argument("SecureKey") != this.secureKey) {
                     throw new UnauthorizedAccessException("The secure key is not valid.");
                 }
                 answer = new XElement(Tempuri + operation + "Response", new XElement(Tempuri + operation + "Result", this.Result(operation, argument)));

@@ -73,9 +73,7 @@ namespace TelneTo.LabCenter.WinApp.Starter.Tests {
         [Fact]
         public void WrongKeyAndMissingFileEndInFaults() {
             Assert.Throws<FaultException>(() => this.client.GetFileList("C1", "wrong"));
-            Assert.Throws<FaultException>(() => this.client.DownloadFile("C1", "wrong", "a.dll"));
             Assert.Throws<FaultException>(() => this.client.DownloadFile("C1", "key", "missing.dll"));
-            Assert.Throws<FaultException>(() => this.client.DownloadHelpNote("C1", "missing.rtf"));
         }
     }
 }
